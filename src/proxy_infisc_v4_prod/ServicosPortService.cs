@@ -1,5 +1,6 @@
 namespace proxy_infisc_v4_prod {
     using System.Xml.Serialization;
+    using proxy_infisc_v4;
     
     
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(tcMensagemRetornoLote))]
