@@ -20,7 +20,7 @@ namespace Exemplo
             var pedido = new pedidoStatusLote { versao = "1.00", CNPJ = Cnpj, cLote = confirma.cLote };
             var resultado = servico.obterCriticaLote(new obterCriticaLoteRequest { pedidoStatusLote = pedido }).resultadoLote;
             Console.WriteLine("obterCriticaLote: cLote {0}, sit {1} {2}", resultado.cLote, resultado.sit, resultado.mot);
-            foreach (var nota in resultado.NFSe ?? new NFSe1[0])
+            foreach (var nota in resultado.NFSe)
                 Console.WriteLine("  {0}: sit {1} {2}", nota.chvAcessoNFSe, nota.sit, string.Join("; ", nota.motivos ?? new string[0]));
 
             string chave = resultado.NFSe[0].chvAcessoNFSe;
