@@ -212,8 +212,8 @@ namespace ServicosStandIn
 
         XElement Tomada(XElement pedido)
         {
-            string cnpj = V(pedido, "CNPJ");
-            var nota = notas.Values.FirstOrDefault(n => n.TomCnpj == cnpj && Within(n.DEmi, V(pedido, "dataInicial"), V(pedido, "dataFinal")));
+            string cnpj = V(pedido, "CNPJ"), first = V(pedido, "dataInicial"), last = V(pedido, "dataFinal");
+            var nota = notas.Values.FirstOrDefault(n => n.TomCnpj == cnpj && Within(n.DEmi, first, last));
             if (nota == null)
                 return Refuse("resPedidoNFSeTomada", cnpj, "Nenhuma NFS-e encontrada");
             return new XElement(Ws + "resPedidoNFSeTomada", E("CNPJ", cnpj), E("dhRecbto", Now()), E("sit", "100"), nota.Xml);
@@ -249,8 +249,8 @@ namespace ServicosStandIn
         /// <summary>The held notes of the request's CNPJ that fit each selection it holds.</summary>
         IEnumerable<Nota> Select(XElement pedido)
         {
-            string first = V(pedido, "notaInicial"), last = V(pedido, "notaFinal");
-            return notas.Values.Where(n => n.Emit == V(pedido, "CNPJ") && Fits(pedido, "serieNotaFiscal", n.Serie) && Fits(pedido, "chvAcessoNFS-e", n.Key)
+            string cnpj = V(pedido, "CNPJ"), first = V(pedido, "notaInicial"), last = V(pedido, "notaFinal");
+            return notas.Values.Where(n => n.Emit == cnpj && Fits(pedido, "serieNotaFiscal", n.Serie) && Fits(pedido, "chvAcessoNFS-e", n.Key)
                 && Fits(pedido, "CNPJTomador", n.TomCnpj) && Fits(pedido, "CPFTomador", n.TomCpf)
                 && (first == null || long.Parse(first) <= n.Numero) && (last == null || n.Numero <= long.Parse(last))
                 && Within(n.DEmi, V(pedido, "emissaoInicial"), V(pedido, "emissaoFinal")));
