@@ -96,10 +96,16 @@ namespace ServicosStandIn
 
         void Handle(HttpListenerContext context)
         {
-            XElement body = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First(), answer;
-            string name = body.Name.LocalName, call = name.EndsWith("Request") ? name.Substring(0, name.Length - 7) : name;
-            Requests.Add(new KeyValuePair<string, XElement>(call, body));
-            try { answer = Answer(call, body); }
+            XElement answer;
+            string call = context.Request.HttpMethod;
+            try
+            {
+                XElement body = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+                string name = body.Name.LocalName;
+                call = name.EndsWith("Request") ? name.Substring(0, name.Length - 7) : name;
+                Requests.Add(new KeyValuePair<string, XElement>(call, body));
+                answer = Answer(call, body);
+            }
             catch (Exception e)
             {
                 answer = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", e.Message));
