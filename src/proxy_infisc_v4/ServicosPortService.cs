@@ -83,7 +83,7 @@ namespace proxy_infisc_v4 {
         /// <remarks/>
         public object Endping(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((object)(results[0]));
+            return results[0];
         }
         
         /// <remarks/>

@@ -68,7 +68,7 @@ namespace proxy_infisc_v4_prod {
         
         public object Endping(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((object)(results[0]));
+            return results[0];
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
